@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CameraMovement {
+
+	public static Vector2 speedCam, directionCam;
+}

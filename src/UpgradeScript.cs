@@ -1,0 +1,4 @@
+public class UpgradeScript {
+
+	public static int rangeCostsIndex, cooldownCostsIndex, stackCostsIndex;
+}
