@@ -14,8 +14,9 @@ public class GameObject {
 	public Transform transform = new ();
 	List<object> components = new ();
 	public T AddComponent<T> () where T : MonoBehaviour, new() {
-		components.Add (new T { gameObject = this });
-		return GetComponent<T> ();
+		var c = new T { gameObject = this };
+		components.Add (c);
+		return c;
 	}
 	public T GetComponent<T> () => (T)components.Find (c => c is T);
 	public void SendMessage (string name, params object[] args) => components.ForEach (c =>
