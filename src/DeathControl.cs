@@ -11,7 +11,7 @@ public class DeathControl : MonoBehaviour {
 	public static bool isDead;
 	public Camera cam;
 	public float score2;
-	public static float scoreCol = new float();
+	public static float scoreCol = 0;
 	public static float z_position = 0;
 	public static int CollisionCounter = 0;
 	public int a = 1;
