@@ -54,7 +54,6 @@ public class DeathControl : MonoBehaviour {
 			Debug.Log ("oluyum");
 			scoreCol = MoveScript.playerscore;
 			recentScore.GetComponent<TextMesh> ().text = "Score:" + scoreCol.ToString ("0");
-			scoreCol = MoveScript.playerscore;
 			CameraMovement.speedCam = new Vector2(0f,0f);
 			CameraMovement.directionCam = new Vector2(0f,0f);
 			MoveScript.speedChar = new Vector2(0f,0f);
