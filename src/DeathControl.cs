@@ -29,13 +29,13 @@ public class DeathControl : MonoBehaviour {
 
 
 		if (isDead == true) {
-            Vector3 positionCode = this.Station.transform.position;
+            Vector3 targetPosition = this.Station.transform.position;
             // Z stays at -20 instead of the station's depth, so the camera keeps its distance from
             // the scene.
-            positionCode.z = -20;
+            targetPosition.z = -20;
             // Each frame closes a share of the remaining distance (about 3.3% at 60 fps), so the
             // pan slows as it arrives.
-            this.cam.transform.position = Vector3.Lerp(this.cam.transform.position, positionCode, Time.deltaTime * 2f);
+            this.cam.transform.position = Vector3.Lerp(this.cam.transform.position, targetPosition, Time.deltaTime * 2f);
 
         }
 		
